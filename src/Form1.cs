@@ -1,0 +1,6 @@
+namespace VSPSTSpliter {
+    using System.Windows.Forms;
+
+    public class Form1 : Form {
+    }
+}
