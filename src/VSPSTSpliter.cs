@@ -6,7 +6,7 @@ namespace VSPSTSpliter {
         /// <summary>
         /// WinForms and its dialogs need a single-threaded apartment on the UI thread.
         /// </summary>
-        [STAThread()]
+        [STAThread]
         private static void Main() {
             Application.EnableVisualStyles();
             // Must run before any window is created, or WinForms throws an
