@@ -12,7 +12,7 @@ namespace VSPSTSpliter {
             // Must run before any window is created, or WinForms throws an
             // InvalidOperationException.
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new VSPSTSpliter.Form1());
+            Application.Run(new Form1());
         }
     }
 }
